@@ -1,0 +1,10 @@
+namespace GALREVAN.WidgetMng.Models.PagesModels
+{
+    /// <summary>
+    /// All fields come from BasePageContentTemplateRequestModel.
+    /// </summary>
+    public class PageContentTemplateRequestModel : BasePageContentTemplateRequestModel
+    {
+       
+    }
+}
