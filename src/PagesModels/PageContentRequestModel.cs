@@ -10,7 +10,6 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.Text.Json.Serialization;
 using GALREVAN.Framework.Entities.Metadata;
 using GALREVAN.UrlMng.Entities;
-using GALREVAN.Framework.Entities.Alerts;
 
 namespace GALREVAN.WidgetMng.Models.PagesModels
 {

@@ -1,0 +1,51 @@
+using GALREVAN.Framework.Entities;
+using GALREVAN.Framework.Entities.Metadata;
+using System;
+using System.Collections.Generic;
+
+namespace GALREVAN.WidgetMng.Entities
+{
+    /// <summary>
+    /// A stored page or template.
+    /// </summary>
+    public class PageContentEntity : BaseEntity
+    {
+        public Guid Id { get; set; }
+        public string Code { get; set; }
+        public string Name { get; set; }
+        public string Title { get; set; }
+        public string Description { get; set; }
+        public string ImageUrl { get; set; }
+        public int? Order { get; set; }
+        public string Type { get; set; }
+        public Guid? PageTemplateId { get; set; }
+        public PageContentTypeEnum PageContentTypeObj { get; set; }
+        public List<PageModuleInfo> PageModulesInfo { get; set; }
+        public List<LabelsObj> LabelsObjs { get; set; }
+        public List<MetaField> MetadataContentObj { get; set; }
+        public ACLObject ACLObject { get; set; }
+        public string Owners { get; set; }
+        public bool? IsPublish { get; set; }
+        public DateTime? PublishOnDate { get; set; }
+        public DateTime? PublishStartDate { get; set; }
+        public DateTime? PublishEndDate { get; set; }
+        public Guid LayoutId { get; set; }
+        public string LayoutCode { get; set; }
+        public string LayoutName { get; set; }
+        public string LayoutPath { get; set; }
+        public string LayoutContent { get; set; }
+        public List<string> LayoutPanes { get; set; }
+        public Guid ApplicationId { get; set; }
+        public string CompleteCode { get; set; }
+        public string CompleteName { get; set; }
+        public string CompletePath { get; set; }
+        public string Uri { get; set; }
+        public string SeoUri { get; set; }
+        public string SeoTitle { get; set; }
+        public string SeoDescription { get; set; }
+        public string SeoKeywords { get; set; }
+        public bool IsBasePage { get; set; }
+        public string InheritFromPageId { get; set; }
+        public string InheritFromPageCode { get; set; }
+    }
+}
